@@ -1,3 +1,6 @@
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("FingerVeinDBModel", "FK_USER_FINGERS_TABLE_USER_TABLE", "USER_TABLE", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(FingerVein_Database_Collection.USER_TABLE), "USER_FINGERS_TABLE", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FingerVein_Database_Collection.USER_FINGERS_TABLE), true)]
+
 namespace FingerVein_Database_Collection
 {
     #region Entities
@@ -5,10 +8,10 @@ namespace FingerVein_Database_Collection
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FingerVeinDBModel", Name="USER_FINGERS_TABLE")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FingerVeinDBModel", Name="USER_FINGERS_TABLE")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class USER_FINGERS_TABLE : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class USER_FINGERS_TABLE : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -36,7 +39,7 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int User_Fingers_ID
         {
             get
@@ -49,7 +52,7 @@ namespace FingerVein_Database_Collection
                 {
                     OnUser_Fingers_IDChanging(value);
                     ReportPropertyChanging("User_Fingers_ID");
-                    _User_Fingers_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _User_Fingers_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("User_Fingers_ID");
                     OnUser_Fingers_IDChanged();
                 }
@@ -63,7 +66,7 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int User_ID
         {
             get
@@ -74,7 +77,7 @@ namespace FingerVein_Database_Collection
             {
                 OnUser_IDChanging(value);
                 ReportPropertyChanging("User_ID");
-                _User_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _User_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("User_ID");
                 OnUser_IDChanged();
             }
@@ -87,7 +90,7 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string User_Hand
         {
             get
@@ -98,7 +101,7 @@ namespace FingerVein_Database_Collection
             {
                 OnUser_HandChanging(value);
                 ReportPropertyChanging("User_Hand");
-                _User_Hand = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _User_Hand = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("User_Hand");
                 OnUser_HandChanged();
             }
@@ -111,7 +114,7 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string Finger_Name
         {
             get
@@ -122,7 +125,7 @@ namespace FingerVein_Database_Collection
             {
                 OnFinger_NameChanging(value);
                 ReportPropertyChanging("Finger_Name");
-                _Finger_Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Finger_Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Finger_Name");
                 OnFinger_NameChanged();
             }
@@ -135,7 +138,7 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Finger_No
         {
             get
@@ -146,7 +149,7 @@ namespace FingerVein_Database_Collection
             {
                 OnFinger_NoChanging(value);
                 ReportPropertyChanging("Finger_No");
-                _Finger_No = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Finger_No = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Finger_No");
                 OnFinger_NoChanged();
             }
@@ -159,18 +162,18 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public byte[] Finger_Data
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_Finger_Data);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_Finger_Data);
             }
             set
             {
                 OnFinger_DataChanging(value);
                 ReportPropertyChanging("Finger_Data");
-                _Finger_Data = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Finger_Data = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Finger_Data");
                 OnFinger_DataChanged();
             }
@@ -186,18 +189,18 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FingerVeinDBModel", "FK_USER_FINGERS_TABLE_USER_TABLE", "USER_TABLE")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FingerVeinDBModel", "FK_USER_FINGERS_TABLE_USER_TABLE", "USER_TABLE")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public USER_TABLE USER_TABLE
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<USER_TABLE>("FingerVeinDBModel.FK_USER_FINGERS_TABLE_USER_TABLE", "USER_TABLE").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<USER_TABLE>("FingerVeinDBModel.FK_USER_FINGERS_TABLE_USER_TABLE", "USER_TABLE").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<USER_TABLE>("FingerVeinDBModel.FK_USER_FINGERS_TABLE_USER_TABLE", "USER_TABLE").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<USER_TABLE>("FingerVeinDBModel.FK_USER_FINGERS_TABLE_USER_TABLE", "USER_TABLE").Value = value;
             }
         }
         /// <summary>
@@ -205,17 +208,17 @@ namespace FingerVein_Database_Collection
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<USER_TABLE> USER_TABLEReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<USER_TABLE> USER_TABLEReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<USER_TABLE>("FingerVeinDBModel.FK_USER_FINGERS_TABLE_USER_TABLE", "USER_TABLE");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<USER_TABLE>("FingerVeinDBModel.FK_USER_FINGERS_TABLE_USER_TABLE", "USER_TABLE");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<USER_TABLE>("FingerVeinDBModel.FK_USER_FINGERS_TABLE_USER_TABLE", "USER_TABLE", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<USER_TABLE>("FingerVeinDBModel.FK_USER_FINGERS_TABLE_USER_TABLE", "USER_TABLE", value);
                 }
             }
         }
@@ -226,10 +229,10 @@ namespace FingerVein_Database_Collection
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FingerVeinDBModel", Name="USER_TABLE")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FingerVeinDBModel", Name="USER_TABLE")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class USER_TABLE : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class USER_TABLE : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -250,7 +253,7 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int User_ID
         {
             get
@@ -263,7 +266,7 @@ namespace FingerVein_Database_Collection
                 {
                     OnUser_IDChanging(value);
                     ReportPropertyChanging("User_ID");
-                    _User_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _User_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("User_ID");
                     OnUser_IDChanged();
                 }
@@ -277,7 +280,7 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string User_Name
         {
             get
@@ -288,7 +291,7 @@ namespace FingerVein_Database_Collection
             {
                 OnUser_NameChanging(value);
                 ReportPropertyChanging("User_Name");
-                _User_Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _User_Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("User_Name");
                 OnUser_NameChanged();
             }
@@ -301,7 +304,7 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string User_Gender
         {
             get
@@ -312,7 +315,7 @@ namespace FingerVein_Database_Collection
             {
                 OnUser_GenderChanging(value);
                 ReportPropertyChanging("User_Gender");
-                _User_Gender = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _User_Gender = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("User_Gender");
                 OnUser_GenderChanged();
             }
@@ -325,7 +328,7 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string User_Email
         {
             get
@@ -336,7 +339,7 @@ namespace FingerVein_Database_Collection
             {
                 OnUser_EmailChanging(value);
                 ReportPropertyChanging("User_Email");
-                _User_Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _User_Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("User_Email");
                 OnUser_EmailChanged();
             }
@@ -349,7 +352,7 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string User_Age
         {
             get
@@ -360,7 +363,7 @@ namespace FingerVein_Database_Collection
             {
                 OnUser_AgeChanging(value);
                 ReportPropertyChanging("User_Age");
-                _User_Age = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _User_Age = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("User_Age");
                 OnUser_AgeChanged();
             }
@@ -373,7 +376,7 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string User_Status
         {
             get
@@ -384,7 +387,7 @@ namespace FingerVein_Database_Collection
             {
                 OnUser_StatusChanging(value);
                 ReportPropertyChanging("User_Status");
-                _User_Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _User_Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("User_Status");
                 OnUser_StatusChanged();
             }
@@ -397,7 +400,7 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string User_Nationality
         {
             get
@@ -408,7 +411,7 @@ namespace FingerVein_Database_Collection
             {
                 OnUser_NationalityChanging(value);
                 ReportPropertyChanging("User_Nationality");
-                _User_Nationality = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _User_Nationality = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("User_Nationality");
                 OnUser_NationalityChanged();
             }
@@ -424,20 +427,20 @@ namespace FingerVein_Database_Collection
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FingerVeinDBModel", "FK_USER_FINGERS_TABLE_USER_TABLE", "USER_FINGERS_TABLE")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FingerVeinDBModel", "FK_USER_FINGERS_TABLE_USER_TABLE", "USER_FINGERS_TABLE")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<USER_FINGERS_TABLE> USER_FINGERS_TABLE
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<USER_FINGERS_TABLE> USER_FINGERS_TABLE
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<USER_FINGERS_TABLE>("FingerVeinDBModel.FK_USER_FINGERS_TABLE_USER_TABLE", "USER_FINGERS_TABLE");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<USER_FINGERS_TABLE>("FingerVeinDBModel.FK_USER_FINGERS_TABLE_USER_TABLE", "USER_FINGERS_TABLE");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<USER_FINGERS_TABLE>("FingerVeinDBModel.FK_USER_FINGERS_TABLE_USER_TABLE", "USER_FINGERS_TABLE", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<USER_FINGERS_TABLE>("FingerVeinDBModel.FK_USER_FINGERS_TABLE_USER_TABLE", "USER_FINGERS_TABLE", value);
                 }
             }
         }

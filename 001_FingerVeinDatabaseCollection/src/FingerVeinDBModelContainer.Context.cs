@@ -1,7 +1,7 @@
 namespace FingerVein_Database_Collection
 {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     public partial class FingerVeinDBModelContainer : ObjectContext
     {

@@ -12,9 +12,8 @@ namespace FingerVein_Database_Collection
             MemoryStream ms = new MemoryStream();
             byte[] bmpBytes;                                                //Save Image as Byte
             img.Save(ms, System.Drawing.Imaging.ImageFormat.Bmp);           // set any format
-            // GetBuffer returns the stream's whole internal buffer, which can be longer than the
-            // encoded bitmap, so the stored bytes may carry trailing padding beyond ms.Length.
-            bmpBytes = ms.GetBuffer();
+            // ToArray returns exactly the ms.Length bytes of the encoded bitmap.
+            bmpBytes = ms.ToArray();
             return bmpBytes;
         }
 

@@ -197,6 +197,7 @@ namespace FingerVein_Database_Collection
             // after the handler returns. The handler runs on the capture thread, not the UI
             // thread.
             frame = (Bitmap)eventArgs.Frame.Clone();
+            frame = gammaFilter.Apply(gausiapSharpenfilter.Apply(saturationFilter.Apply(contrastFilter.Apply(brightnessFilter.Apply(frame)))));
 
             Bitmap grayImage = grayscaleFilter.Apply(frame);
 
