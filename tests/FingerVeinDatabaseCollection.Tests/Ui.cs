@@ -113,6 +113,13 @@ namespace FingerVeinDatabaseCollection.Tests
         /// <summary>Opens MainForm as Program does, answering the details dialog with these details.</summary>
         public static MainForm Start(string userId, string name = "Ada")
         {
+            // A new program starts with every slot empty.
+            MainForm.Left_Index = new Bitmap[6];
+            MainForm.Left_Middle = new Bitmap[6];
+            MainForm.Left_Ring = new Bitmap[6];
+            MainForm.Right_Index = new Bitmap[6];
+            MainForm.Right_Middle = new Bitmap[6];
+            MainForm.Right_Ring = new Bitmap[6];
             MainForm form = new MainForm();
             Answer(form.Show, Details(userId, name));
             return form;
@@ -132,6 +139,18 @@ namespace FingerVeinDatabaseCollection.Tests
             });
         }
 
+        /// <summary>Waits, handling window messages, until done() holds (at most five seconds).</summary>
+        public static bool WaitFor(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return done();
+        }
+
         /// <summary>A frame as the camera sends it: 24 bpp, one colour.</summary>
         public static Bitmap Frame(Color color, int width = 320, int height = 240)
         {
@@ -143,11 +162,11 @@ namespace FingerVeinDatabaseCollection.Tests
             return frame;
         }
 
-        /// <summary>Hands a frame to MainForm's frame handler and captures it into every slot.</summary>
-        public static void CaptureAll(MainForm form, Color color)
+        /// <summary>Hands a frame to MainForm's frame handler and captures it into the first count slots.</summary>
+        public static void CaptureAll(MainForm form, Color color, int count = 36)
         {
             form.videoSource_newFrame(null, new NewFrameEventArgs(Frame(color)));
-            foreach (RadioButton finger in Get<GroupBox>(form, "gbFingers").Controls.OfType<RadioButton>())
+            foreach (RadioButton finger in Get<GroupBox>(form, "gbFingers").Controls.OfType<RadioButton>().Take(count))
             {
                 finger.Checked = true;
                 Handler(form, "btnCapture_Click");
