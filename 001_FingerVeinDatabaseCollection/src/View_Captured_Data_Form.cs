@@ -28,11 +28,11 @@ namespace FingerVein_Database_Collection
                 {
                     Bitmap[] slots = fingers[f];
                     int slot = n;
-                    Point origin = new Point(n * 132, f * 150);
+                    Point origin = new Point(n * 106, f * 130);
 
                     Label label = new Label();
                     label.Location = origin;
-                    label.Size = new Size(126, 17);
+                    label.Size = new Size(100, 17);
                     label.Text = names[f] + " " + (n + 1);
 
                     PictureBox picture = new PictureBox();
@@ -40,14 +40,14 @@ namespace FingerVein_Database_Collection
                     picture.BorderStyle = BorderStyle.FixedSingle;
                     picture.Image = slots[n];
                     picture.Location = new Point(origin.X, origin.Y + 18);
-                    picture.Size = new Size(126, 94);
+                    picture.Size = new Size(100, 75);
                     picture.SizeMode = PictureBoxSizeMode.StretchImage;
 
                     Button remove = new Button();
                     remove.Name = "btnRemove_" + codes[f] + (n + 1);
                     remove.Enabled = slots[n] != null;
-                    remove.Location = new Point(origin.X, origin.Y + 114);
-                    remove.Size = new Size(126, 26);
+                    remove.Location = new Point(origin.X, origin.Y + 95);
+                    remove.Size = new Size(100, 26);
                     remove.Text = "Remove";
                     remove.Click += (s, args) =>
                     {
