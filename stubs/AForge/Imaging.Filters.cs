@@ -15,11 +15,7 @@ namespace AForge.Imaging.Filters
     {
         public Bitmap Apply(Bitmap image)
         {
-            int pixelSize = Image.GetPixelFormatSize(image.PixelFormat) / 8;
-            if (pixelSize != 3 && pixelSize != 4)
-            {
-                throw new ArgumentException("Only 24 and 32 bpp colour images are supported.");
-            }
+            int pixelSize = PixelSize(image);
             Rectangle rect = new Rectangle(0, 0, image.Width, image.Height);
             Bitmap result = new Bitmap(image.Width, image.Height, image.PixelFormat);
             BitmapData srcData = image.LockBits(rect, ImageLockMode.ReadOnly, image.PixelFormat);
@@ -41,6 +37,17 @@ namespace AForge.Imaging.Filters
         }
 
         protected abstract void Process(byte[] src, byte[] dst, int stride, int width, int height, int pixelSize);
+
+        /// <summary>Bytes a pixel of a 24 or 32 bpp image; other formats are refused.</summary>
+        internal static int PixelSize(Bitmap image)
+        {
+            int pixelSize = Image.GetPixelFormatSize(image.PixelFormat) / 8;
+            if (pixelSize != 3 && pixelSize != 4)
+            {
+                throw new ArgumentException("Only 24 and 32 bpp colour images are supported.");
+            }
+            return pixelSize;
+        }
     }
 
     /// <summary>
@@ -203,11 +210,7 @@ namespace AForge.Imaging.Filters
 
         public Bitmap Apply(Bitmap image)
         {
-            int pixelSize = Image.GetPixelFormatSize(image.PixelFormat) / 8;
-            if (pixelSize != 3 && pixelSize != 4)
-            {
-                throw new ArgumentException("Only 24 and 32 bpp colour images are supported.");
-            }
+            int pixelSize = BaseColorFilter.PixelSize(image);
             int width = image.Width, height = image.Height;
             Rectangle rect = new Rectangle(0, 0, width, height);
             Bitmap result = new Bitmap(width, height, PixelFormat.Format8bppIndexed);

@@ -1,6 +1,5 @@
 // Stand-in for AForge.NET's AForge.Imaging.ImageStatistics and AForge.Math.Histogram, which no
 // package registry here serves: the red channel's histogram of an image and its standard deviation.
-using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
@@ -12,11 +11,7 @@ namespace AForge.Imaging
         /// <summary>Counts the red levels of a 24 or 32 bpp image.</summary>
         public ImageStatistics(Bitmap image)
         {
-            int pixelSize = Image.GetPixelFormatSize(image.PixelFormat) / 8;
-            if (pixelSize != 3 && pixelSize != 4)
-            {
-                throw new ArgumentException("Only 24 and 32 bpp colour images are supported.");
-            }
+            int pixelSize = AForge.Imaging.Filters.BaseColorFilter.PixelSize(image);
             int[] red = new int[256];
             BitmapData data = image.LockBits(new Rectangle(0, 0, image.Width, image.Height), ImageLockMode.ReadOnly, image.PixelFormat);
             try
