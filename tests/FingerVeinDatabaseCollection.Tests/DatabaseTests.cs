@@ -40,6 +40,14 @@ namespace FingerVeinDatabaseCollection.Tests
             }
         }
 
+        private static void AssertStored(int userId, string name, Color color)
+        {
+            Tuple<string, Color[]> stored = Stored(userId);
+            Assert.Equal(name, stored.Item1);
+            Assert.Equal(36, stored.Item2.Length);
+            Assert.All(stored.Item2, c => Assert.Equal(color.ToArgb(), c.ToArgb()));
+        }
+
         [Fact]
         public void J12_SaveAndFinishStoresTheUserAnd36ImagesThenAsksForTheNextPerson()
         {
@@ -52,10 +60,7 @@ namespace FingerVeinDatabaseCollection.Tests
                     Ui.Dialog<User_Information_Form>("Cancel", d => Assert.Equal("", d.txtUserID.Text)));
                 Assert.Equal("", MainForm.UserID);
             }
-            Tuple<string, Color[]> stored = Stored(9012);
-            Assert.Equal("Ada", stored.Item1);
-            Assert.Equal(36, stored.Item2.Length);
-            Assert.All(stored.Item2, c => Assert.Equal(Color.FromArgb(40, 90, 160).ToArgb(), c.ToArgb()));
+            AssertStored(9012, "Ada", Color.FromArgb(40, 90, 160));
         }
 
         [Fact]
@@ -67,8 +72,9 @@ namespace FingerVeinDatabaseCollection.Tests
                 Ui.CaptureAll(form, Color.Gray, 35);
                 Ui.Answer(() => Ui.Handler(form, "btnFinish_Click"), Ui.MessageBox("Please collect all the data"));
             }
-            Assert.Null(Stored(9112).Item1);
-            Assert.Empty(Stored(9112).Item2);
+            Tuple<string, Color[]> stored = Stored(9112);
+            Assert.Null(stored.Item1);
+            Assert.Empty(stored.Item2);
         }
 
         [Fact]
@@ -84,18 +90,13 @@ namespace FingerVeinDatabaseCollection.Tests
                 Ui.CaptureAll(form, Color.FromArgb(30, 200, 30));
                 Ui.Answer(() => Ui.Handler(form, "btnFinish_Click"),
                     Ui.MessageBox("User ID is already exist, Do you want to update user data?", "Yes"));
-                Tuple<string, Color[]> updated = Stored(9013);
-                Assert.Equal("Grace", updated.Item1);
-                Assert.Equal(36, updated.Item2.Length);
-                Assert.All(updated.Item2, c => Assert.Equal(Color.FromArgb(30, 200, 30).ToArgb(), c.ToArgb()));
+                AssertStored(9013, "Grace", Color.FromArgb(30, 200, 30));
 
                 MainForm.UserName = "Hedy";
                 Ui.CaptureAll(form, Color.FromArgb(30, 30, 200));
                 Ui.Answer(() => Ui.Handler(form, "btnFinish_Click"),
                     Ui.MessageBox("User ID is already exist, Do you want to update user data?", "No"));
-                Tuple<string, Color[]> kept = Stored(9013);
-                Assert.Equal("Grace", kept.Item1);
-                Assert.All(kept.Item2, c => Assert.Equal(Color.FromArgb(30, 200, 30).ToArgb(), c.ToArgb()));
+                AssertStored(9013, "Grace", Color.FromArgb(30, 200, 30));
             }
         }
 
