@@ -33,7 +33,8 @@ namespace FingerVein_Database_Collection
         /// <summary>
         /// Each finger has six slots. Slot i belongs to the radio button numbered i+1 and is stored
         /// with Finger_No i+1. A null slot means not yet captured. The arrays are static, so they
-        /// outlive any form instance; only btnEnrollnewUser_Click replaces them.
+        /// outlive any form instance; only btnEnrollnewUser_Click and a new user's Finish replace
+        /// them.
         /// </summary>
         public static Bitmap[] Left_Index = new Bitmap[6];
         public static Bitmap[] Left_Middle = new Bitmap[6];
@@ -60,8 +61,8 @@ namespace FingerVein_Database_Collection
         private bool capture;
 
         /// <summary>
-        /// Finish needs UserID to parse as an int. Convert.ToInt32 throws on the empty string these
-        /// fields are reset to.
+        /// Finish needs UserID to parse as an int, and says so when it does not, as with the empty
+        /// string these fields are reset to.
         /// </summary>
         public static string UserID, UserName, UserGender, UserEmail, UserAge, UserStatus, UserNationality;
 
@@ -180,6 +181,8 @@ namespace FingerVein_Database_Collection
 
                 videoSourcePlayer.VideoSource = videoDevice;
                 videoSourcePlayer.Start();
+                // Removed first, so a second Connect does not subscribe the handler twice.
+                videoDevice.NewFrame -= new AForge.Video.NewFrameEventHandler(this.videoSource_newFrame);
                 videoDevice.NewFrame += new AForge.Video.NewFrameEventHandler(this.videoSource_newFrame);
 
 
@@ -197,7 +200,13 @@ namespace FingerVein_Database_Collection
             // after the handler returns. The handler runs on the capture thread, not the UI
             // thread.
             frame = (Bitmap)eventArgs.Frame.Clone();
-            frame = gammaFilter.Apply(gausiapSharpenfilter.Apply(saturationFilter.Apply(contrastFilter.Apply(brightnessFilter.Apply(frame)))));
+            // Each filter returns a new bitmap, so the one it was given is disposed.
+            foreach (Func<Bitmap, Bitmap> filter in new Func<Bitmap, Bitmap>[] { brightnessFilter.Apply, contrastFilter.Apply, saturationFilter.Apply, gausiapSharpenfilter.Apply, gammaFilter.Apply })
+            {
+                Bitmap filtered = filter(frame);
+                frame.Dispose();
+                frame = filtered;
+            }
 
             Bitmap grayImage = grayscaleFilter.Apply(frame);
 
@@ -222,9 +231,40 @@ namespace FingerVein_Database_Collection
             if (capture == false)
             {
                 // The preview gets its own clone, separate from the frame used for the statistics.
-                pbCapturedImage.Image = (Bitmap)frame.Clone();
+                // Controls belong to the UI thread, so a frame from the capture thread is shown
+                // there, unless Pause or Disconnect has come first.
+                Bitmap preview = (Bitmap)frame.Clone();
+                if (InvokeRequired)
+                {
+                    BeginInvoke(new MethodInvoker(() => ShowPreview(preview, capture == false && videoSourcePlayer.VideoSource != null)));
+                }
+                else
+                {
+                    ShowPreview(preview, true);
+                }
             }
+            frame.Dispose();
+            grayImage.Dispose();
+            srcBmp.Dispose();
+            destBmp.Dispose();
+        }
 
+        /// <summary>
+        /// Shows preview, or drops it when show is false. The image it replaces is disposed unless
+        /// Capture has put it in a slot.
+        /// </summary>
+        private void ShowPreview(Bitmap preview, bool show)
+        {
+            Image old = preview;
+            if (show)
+            {
+                old = pbCapturedImage.Image;
+                pbCapturedImage.Image = preview;
+            }
+            if (old != null && !new[] { Left_Index, Left_Middle, Left_Ring, Right_Index, Right_Middle, Right_Ring }.Any(slots => slots.Contains(old)))
+            {
+                old.Dispose();
+            }
         }
 
 
@@ -296,6 +336,7 @@ namespace FingerVein_Database_Collection
                     ImageFormat frmt = ImageFormat.Png;
 
                      bmp.Save(saveFileDialog.FileName, frmt);
+                    bmp.Dispose();
                 }
             }
         }
@@ -348,6 +389,7 @@ namespace FingerVein_Database_Collection
                     ImageFormat frmt = ImageFormat.Jpeg;
 
                     bmp.Save(saveFileDialog.FileName, frmt);
+                    bmp.Dispose();
 
                 }
             }
@@ -370,7 +412,12 @@ namespace FingerVein_Database_Collection
 
 
                 //insert data to database
-                int userid = Convert.ToInt32(MainForm.UserID);
+                int userid;
+                if (!int.TryParse(MainForm.UserID, out userid))
+                {
+                    MessageBox.Show("Please enter a numeric User ID in View User Info");
+                    return;
+                }
 
 
                 // This stays a query, so each Count() and First() goes to the database. Entity
@@ -474,14 +521,23 @@ namespace FingerVein_Database_Collection
 
                     MessageBox.Show("User data collection completed");
 
-                    // After a successful save, the person's details are cleared and the details
-                    // dialog opens for the next person.
+                    // After a successful save, the person's details, the preview and the 36 slots
+                    // are cleared and the details dialog opens for the next person.
                     MainForm.UserID = "";
                     MainForm.UserName = "";
                     MainForm.UserEmail = "";
                     MainForm.UserAge = "";
                     MainForm.UserStatus = "";
                     MainForm.UserNationality = "";
+
+                    pbCapturedImage.Image = null;
+                    MainForm.Left_Index = new Bitmap[6];
+                    MainForm.Left_Middle = new Bitmap[6];
+                    MainForm.Left_Ring = new Bitmap[6];
+                    MainForm.Right_Index = new Bitmap[6];
+                    MainForm.Right_Middle = new Bitmap[6];
+                    MainForm.Right_Ring = new Bitmap[6];
+                    RefreshRb();
 
                     User_Information_Form objuserinfo = new User_Information_Form(this);
                     objuserinfo.ShowDialog();
@@ -833,6 +889,7 @@ namespace FingerVein_Database_Collection
                     ImageFormat frmt = ImageFormat.Bmp;
 
                     bmp.Save(saveFileDialog.FileName, frmt);
+                    bmp.Dispose();
                 }
             }
         }

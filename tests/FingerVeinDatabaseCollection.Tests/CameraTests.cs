@@ -55,6 +55,8 @@ namespace FingerVeinDatabaseCollection.Tests
             PictureBox preview = Ui.Get<PictureBox>(form, "pbCapturedImage");
             AForge.Controls.VideoSourcePlayer player = Ui.Get<AForge.Controls.VideoSourcePlayer>(form, "videoSourcePlayer");
 
+            // Frames come on the camera's thread, and a control may be touched only on its own.
+            Control.CheckForIllegalCrossThreadCalls = true;
             Ui.Handler(form, "connectButton_Click");
             Image first = null;
             Assert.True(Ui.WaitFor(() => (first = first ?? preview.Image) != null && preview.Image != first), "the preview does not follow the camera");
@@ -93,6 +95,13 @@ namespace FingerVeinDatabaseCollection.Tests
                 Assert.Equal(Color.Green, form.rb_L_M4.ForeColor);
                 Assert.Equal(Color.Red, form.rb_R_M4.ForeColor);
                 Assert.Equal(Color.Red, form.rb_L_M3.ForeColor);
+
+                // A frame that the next one replaces is disposed, unless a slot holds it.
+                form.videoSource_newFrame(null, new NewFrameEventArgs(Ui.Frame(Color.Olive)));
+                Image replaced = Ui.Get<PictureBox>(form, "pbCapturedImage").Image;
+                form.videoSource_newFrame(null, new NewFrameEventArgs(Ui.Frame(Color.Olive)));
+                Assert.Equal(320, MainForm.Left_Middle[3].Width);
+                Assert.Throws<ArgumentException>(() => replaced.Width);
             }
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using FingerVein_Database_Collection;
 using Xunit;
 
@@ -59,6 +60,12 @@ namespace FingerVeinDatabaseCollection.Tests
                     Ui.MessageBox("User data collection completed"),
                     Ui.Dialog<User_Information_Form>("Cancel", d => Assert.Equal("", d.txtUserID.Text)));
                 Assert.Equal("", MainForm.UserID);
+                Assert.All(new[] { MainForm.Left_Index, MainForm.Left_Middle, MainForm.Left_Ring, MainForm.Right_Index, MainForm.Right_Middle, MainForm.Right_Ring }.SelectMany(a => a), Assert.Null);
+                Assert.All(Ui.Get<GroupBox>(form, "gbFingers").Controls.OfType<RadioButton>(), r => Assert.Equal(Color.Red, r.ForeColor));
+
+                // With the details dialog cancelled there is no User ID to store the next images under.
+                Ui.CaptureAll(form, Color.FromArgb(90, 40, 160));
+                Ui.Answer(() => Ui.Handler(form, "btnFinish_Click"), Ui.MessageBox("Please enter a numeric User ID in View User Info"));
             }
             AssertStored(9012, "Ada", Color.FromArgb(40, 90, 160));
         }
