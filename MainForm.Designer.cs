@@ -25,14 +25,14 @@ namespace FingerVein_Database_Collection
             this.disconnectButton = new System.Windows.Forms.Button();
             this.connectButton = new System.Windows.Forms.Button();
             this.pbCapturedImage = new AForge.Controls.PictureBox();
-            this.btnSave = new System.Windows.Forms.Button();
+            this.btnSaveasPNG = new System.Windows.Forms.Button();
             this.btnClear = new System.Windows.Forms.Button();
             this.btnPause = new System.Windows.Forms.Button();
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.btnSetting = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
-            this.btnsaveJPG = new System.Windows.Forms.Button();
+            this.btnDeviceSettings = new System.Windows.Forms.Button();
+            this.btnSettings = new System.Windows.Forms.Button();
+            this.btnSaveasJPG = new System.Windows.Forms.Button();
             this.gbFingers = new System.Windows.Forms.GroupBox();
             this.rb_R_R6 = new System.Windows.Forms.RadioButton();
             this.rb_R_R5 = new System.Windows.Forms.RadioButton();
@@ -176,16 +176,16 @@ namespace FingerVein_Database_Collection
             this.pbCapturedImage.TabIndex = 11;
             this.pbCapturedImage.TabStop = false;
             // 
-            // btnSave
+            // btnSaveasPNG
             // 
-            this.btnSave.Location = new System.Drawing.Point(332, 355);
-            this.btnSave.Margin = new System.Windows.Forms.Padding(4);
-            this.btnSave.Name = "btnSave";
-            this.btnSave.Size = new System.Drawing.Size(126, 28);
-            this.btnSave.TabIndex = 12;
-            this.btnSave.Text = "Save as &PNG";
-            this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.btnSaveasPNG.Location = new System.Drawing.Point(332, 355);
+            this.btnSaveasPNG.Margin = new System.Windows.Forms.Padding(4);
+            this.btnSaveasPNG.Name = "btnSaveasPNG";
+            this.btnSaveasPNG.Size = new System.Drawing.Size(126, 28);
+            this.btnSaveasPNG.TabIndex = 12;
+            this.btnSaveasPNG.Text = "Save as &PNG";
+            this.btnSaveasPNG.UseVisualStyleBackColor = true;
+            this.btnSaveasPNG.Click += new System.EventHandler(this.btnSaveasPNG_Click);
             // 
             // btnClear
             // 
@@ -221,38 +221,38 @@ namespace FingerVein_Database_Collection
             this.panel1.Size = new System.Drawing.Size(771, 505);
             this.panel1.TabIndex = 15;
             // 
-            // btnSetting
+            // btnDeviceSettings
             // 
-            this.btnSetting.Location = new System.Drawing.Point(198, 391);
-            this.btnSetting.Margin = new System.Windows.Forms.Padding(4);
-            this.btnSetting.Name = "btnSetting";
-            this.btnSetting.Size = new System.Drawing.Size(126, 28);
-            this.btnSetting.TabIndex = 16;
-            this.btnSetting.Text = "Device Settings";
-            this.btnSetting.UseVisualStyleBackColor = true;
-            this.btnSetting.Click += new System.EventHandler(this.btnSetting_Click);
+            this.btnDeviceSettings.Location = new System.Drawing.Point(198, 391);
+            this.btnDeviceSettings.Margin = new System.Windows.Forms.Padding(4);
+            this.btnDeviceSettings.Name = "btnDeviceSettings";
+            this.btnDeviceSettings.Size = new System.Drawing.Size(126, 28);
+            this.btnDeviceSettings.TabIndex = 16;
+            this.btnDeviceSettings.Text = "Device Settings";
+            this.btnDeviceSettings.UseVisualStyleBackColor = true;
+            this.btnDeviceSettings.Click += new System.EventHandler(this.btnDeviceSettings_Click);
             // 
-            // button1
+            // btnSettings
             // 
-            this.button1.Location = new System.Drawing.Point(64, 391);
-            this.button1.Margin = new System.Windows.Forms.Padding(4);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(126, 28);
-            this.button1.TabIndex = 17;
-            this.button1.Text = "Settings";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnSettings.Location = new System.Drawing.Point(64, 391);
+            this.btnSettings.Margin = new System.Windows.Forms.Padding(4);
+            this.btnSettings.Name = "btnSettings";
+            this.btnSettings.Size = new System.Drawing.Size(126, 28);
+            this.btnSettings.TabIndex = 17;
+            this.btnSettings.Text = "Settings";
+            this.btnSettings.UseVisualStyleBackColor = true;
+            this.btnSettings.Click += new System.EventHandler(this.btnSettings_Click);
             // 
-            // btnsaveJPG
+            // btnSaveasJPG
             // 
-            this.btnsaveJPG.Location = new System.Drawing.Point(198, 355);
-            this.btnsaveJPG.Margin = new System.Windows.Forms.Padding(4);
-            this.btnsaveJPG.Name = "btnsaveJPG";
-            this.btnsaveJPG.Size = new System.Drawing.Size(126, 28);
-            this.btnsaveJPG.TabIndex = 18;
-            this.btnsaveJPG.Text = "&Save as &JPG";
-            this.btnsaveJPG.UseVisualStyleBackColor = true;
-            this.btnsaveJPG.Click += new System.EventHandler(this.btnsaveJPG_Click);
+            this.btnSaveasJPG.Location = new System.Drawing.Point(198, 355);
+            this.btnSaveasJPG.Margin = new System.Windows.Forms.Padding(4);
+            this.btnSaveasJPG.Name = "btnSaveasJPG";
+            this.btnSaveasJPG.Size = new System.Drawing.Size(126, 28);
+            this.btnSaveasJPG.TabIndex = 18;
+            this.btnSaveasJPG.Text = "&Save as &JPG";
+            this.btnSaveasJPG.UseVisualStyleBackColor = true;
+            this.btnSaveasJPG.Click += new System.EventHandler(this.btnSaveasJPG_Click);
             // 
             // gbFingers
             // 
@@ -824,11 +824,11 @@ namespace FingerVein_Database_Collection
             this.groupBox2.Controls.Add(this.btnSaveasBMP);
             this.groupBox2.Controls.Add(this.btnCapture);
             this.groupBox2.Controls.Add(this.pbCapturedImage);
-            this.groupBox2.Controls.Add(this.btnsaveJPG);
-            this.groupBox2.Controls.Add(this.btnSave);
-            this.groupBox2.Controls.Add(this.button1);
+            this.groupBox2.Controls.Add(this.btnSaveasJPG);
+            this.groupBox2.Controls.Add(this.btnSaveasPNG);
+            this.groupBox2.Controls.Add(this.btnSettings);
             this.groupBox2.Controls.Add(this.btnClear);
-            this.groupBox2.Controls.Add(this.btnSetting);
+            this.groupBox2.Controls.Add(this.btnDeviceSettings);
             this.groupBox2.Controls.Add(this.btnPause);
             this.groupBox2.Location = new System.Drawing.Point(810, 294);
             this.groupBox2.Name = "groupBox2";
@@ -952,14 +952,14 @@ namespace FingerVein_Database_Collection
         private System.Windows.Forms.Button disconnectButton;
         private System.Windows.Forms.Button connectButton;
         private AForge.Controls.PictureBox pbCapturedImage;
-        private System.Windows.Forms.Button btnSave;
+        private System.Windows.Forms.Button btnSaveasPNG;
         private System.Windows.Forms.Button btnClear;
         private System.Windows.Forms.Button btnPause;
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Button btnSetting;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button btnsaveJPG;
+        private System.Windows.Forms.Button btnDeviceSettings;
+        private System.Windows.Forms.Button btnSettings;
+        private System.Windows.Forms.Button btnSaveasJPG;
         private System.Windows.Forms.GroupBox gbFingers;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label label10;

@@ -27,7 +27,7 @@ namespace FingerVein_Database_Collection
         public static BrightnessCorrection brightnessFilter = new BrightnessCorrection(0);
         public static ContrastCorrection contrastFilter = new ContrastCorrection(0);
         public static SaturationCorrection saturationFilter = new SaturationCorrection(0);
-        public static GaussianSharpen gausiapSharpenfilter = new GaussianSharpen();
+        public static GaussianSharpen gaussianSharpenFilter = new GaussianSharpen();
         public static GammaCorrection gammaFilter = new GammaCorrection(1);
 
         /// <summary>
@@ -123,14 +123,14 @@ namespace FingerVein_Database_Collection
                 // create video device   
                 videoDevice = new VideoCaptureDevice(videoDevices[devicesCombo.SelectedIndex].MonikerString);
 
-                EnumeratedSupportedFrameSizes(videoDevice);
+                EnumerateSupportedFrameSizes(videoDevice);
             }
         }
         /// <summary>
         /// Capabilities can list the same frame size more than once, at different rates. Size
         /// compares by value, so Contains keeps one entry per size.
         /// </summary>
-        private void EnumeratedSupportedFrameSizes(VideoCaptureDevice videoDevice)
+        private void EnumerateSupportedFrameSizes(VideoCaptureDevice videoDevice)
         {
             this.Cursor = Cursors.WaitCursor;
 
@@ -140,11 +140,11 @@ namespace FingerVein_Database_Collection
             {
                 videoCapabilities = videoDevice.VideoCapabilities;
 
-                foreach (VideoCapabilities capabilty in videoCapabilities)
+                foreach (VideoCapabilities capability in videoCapabilities)
                 {
-                    if (!videoResolutionsCombo.Items.Contains(capabilty.FrameSize))
+                    if (!videoResolutionsCombo.Items.Contains(capability.FrameSize))
                     {
-                        videoResolutionsCombo.Items.Add(capabilty.FrameSize);
+                        videoResolutionsCombo.Items.Add(capability.FrameSize);
                     }
                 }
 
@@ -201,7 +201,7 @@ namespace FingerVein_Database_Collection
             // thread.
             frame = (Bitmap)eventArgs.Frame.Clone();
             // Each filter returns a new bitmap, so the one it was given is disposed.
-            foreach (Func<Bitmap, Bitmap> filter in new Func<Bitmap, Bitmap>[] { brightnessFilter.Apply, contrastFilter.Apply, saturationFilter.Apply, gausiapSharpenfilter.Apply, gammaFilter.Apply })
+            foreach (Func<Bitmap, Bitmap> filter in new Func<Bitmap, Bitmap>[] { brightnessFilter.Apply, contrastFilter.Apply, saturationFilter.Apply, gaussianSharpenFilter.Apply, gammaFilter.Apply })
             {
                 Bitmap filtered = filter(frame);
                 frame.Dispose();
@@ -223,9 +223,8 @@ namespace FingerVein_Database_Collection
             ImageStatistics stat = new ImageStatistics(destBmp);
             Histogram hist_red = stat.Red;
 
-            // This is the standard deviation of the grey levels inside the crop window, not their
-            // mean.
-            double brightness = hist_red.StdDev;
+            // The spread of the grey levels inside the crop window.
+            double greyStdDev = hist_red.StdDev;
 
 
             if (capture == false)
@@ -296,7 +295,7 @@ namespace FingerVein_Database_Collection
 
        
 
-        private void btnSave_Click(object sender, EventArgs e)
+        private void btnSaveasPNG_Click(object sender, EventArgs e)
         {
             RadioButton r = gbFingers.Controls.OfType<RadioButton>().FirstOrDefault(x => x.Checked);
 
@@ -341,7 +340,7 @@ namespace FingerVein_Database_Collection
             }
         }
 
-        private void btnSetting_Click(object sender, EventArgs e)
+        private void btnDeviceSettings_Click(object sender, EventArgs e)
         {
             if (videoDevice != null)
             {
@@ -351,13 +350,13 @@ namespace FingerVein_Database_Collection
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnSettings_Click(object sender, EventArgs e)
         {
             Settings_Form SF = new Settings_Form();
             SF.ShowDialog();
         }
 
-        private void btnsaveJPG_Click(object sender, EventArgs e)
+        private void btnSaveasJPG_Click(object sender, EventArgs e)
         {
             RadioButton r = gbFingers.Controls.OfType<RadioButton>().FirstOrDefault(x => x.Checked);
 
@@ -400,9 +399,9 @@ namespace FingerVein_Database_Collection
             // A capture is complete when no finger button is red. This depends on RefreshRb
             // keeping the colours in step with the six arrays; the designer starts every button
             // red.
-            var checkNull = gbFingers.Controls.OfType<RadioButton>().Count(r => r.ForeColor==Color.Red);
+            var redCount = gbFingers.Controls.OfType<RadioButton>().Count(r => r.ForeColor==Color.Red);
 
-            if (checkNull == 0)
+            if (redCount == 0)
             {
              
 
@@ -448,73 +447,73 @@ namespace FingerVein_Database_Collection
 
                     //Insert into database fingers
 
-                    USER_FINGERS_TABLE objusertable2 = new USER_FINGERS_TABLE();
+                    USER_FINGERS_TABLE objuserfingerstable = new USER_FINGERS_TABLE();
 
                     for (int i = 0; i < Left_Index.Count(); i++)
                     {
-                        objusertable2 = new USER_FINGERS_TABLE();
-                        objusertable2.User_ID = objusertable.User_ID;
-                        objusertable2.User_Hand = "Left";
-                        objusertable2.Finger_Name = "Index";
+                        objuserfingerstable = new USER_FINGERS_TABLE();
+                        objuserfingerstable.User_ID = objusertable.User_ID;
+                        objuserfingerstable.User_Hand = "Left";
+                        objuserfingerstable.Finger_Name = "Index";
                         // Finger_No is stored as text, "1" to "6".
-                        objusertable2.Finger_No = (i + 1).ToString();
-                        objusertable2.Finger_Data = ImageByteConv.ImagetoByte(Left_Index[i]);
-                        dbmodel.AddToUSER_FINGERS_TABLE(objusertable2);
+                        objuserfingerstable.Finger_No = (i + 1).ToString();
+                        objuserfingerstable.Finger_Data = ImageByteConv.ImagetoByte(Left_Index[i]);
+                        dbmodel.AddToUSER_FINGERS_TABLE(objuserfingerstable);
                     }
 
                     for (int i = 0; i < Left_Middle.Count(); i++)
                     {
-                        objusertable2 = new USER_FINGERS_TABLE();
-                        objusertable2.User_ID = objusertable.User_ID;
-                        objusertable2.User_Hand = "Left";
-                        objusertable2.Finger_Name = "Middle";
-                        objusertable2.Finger_No = (i + 1).ToString();
-                        objusertable2.Finger_Data = ImageByteConv.ImagetoByte(Left_Middle[i]);
-                        dbmodel.AddToUSER_FINGERS_TABLE(objusertable2);
+                        objuserfingerstable = new USER_FINGERS_TABLE();
+                        objuserfingerstable.User_ID = objusertable.User_ID;
+                        objuserfingerstable.User_Hand = "Left";
+                        objuserfingerstable.Finger_Name = "Middle";
+                        objuserfingerstable.Finger_No = (i + 1).ToString();
+                        objuserfingerstable.Finger_Data = ImageByteConv.ImagetoByte(Left_Middle[i]);
+                        dbmodel.AddToUSER_FINGERS_TABLE(objuserfingerstable);
                     }
 
                     for (int i = 0; i < Left_Ring.Count(); i++)
                     {
-                        objusertable2 = new USER_FINGERS_TABLE();
-                        objusertable2.User_ID = objusertable.User_ID;
-                        objusertable2.User_Hand = "Left";
-                        objusertable2.Finger_Name = "Ring";
-                        objusertable2.Finger_No = (i + 1).ToString();
-                        objusertable2.Finger_Data = ImageByteConv.ImagetoByte(Left_Ring[i]);
-                        dbmodel.AddToUSER_FINGERS_TABLE(objusertable2);
+                        objuserfingerstable = new USER_FINGERS_TABLE();
+                        objuserfingerstable.User_ID = objusertable.User_ID;
+                        objuserfingerstable.User_Hand = "Left";
+                        objuserfingerstable.Finger_Name = "Ring";
+                        objuserfingerstable.Finger_No = (i + 1).ToString();
+                        objuserfingerstable.Finger_Data = ImageByteConv.ImagetoByte(Left_Ring[i]);
+                        dbmodel.AddToUSER_FINGERS_TABLE(objuserfingerstable);
                     }
 
                     for (int i = 0; i < Right_Index.Count(); i++)
                     {
-                        objusertable2 = new USER_FINGERS_TABLE();
-                        objusertable2.User_ID = objusertable.User_ID;
-                        objusertable2.User_Hand = "Right";
-                        objusertable2.Finger_Name = "Index";
-                        objusertable2.Finger_No = (i + 1).ToString();
-                        objusertable2.Finger_Data = ImageByteConv.ImagetoByte(Right_Index[i]);
-                        dbmodel.AddToUSER_FINGERS_TABLE(objusertable2);
+                        objuserfingerstable = new USER_FINGERS_TABLE();
+                        objuserfingerstable.User_ID = objusertable.User_ID;
+                        objuserfingerstable.User_Hand = "Right";
+                        objuserfingerstable.Finger_Name = "Index";
+                        objuserfingerstable.Finger_No = (i + 1).ToString();
+                        objuserfingerstable.Finger_Data = ImageByteConv.ImagetoByte(Right_Index[i]);
+                        dbmodel.AddToUSER_FINGERS_TABLE(objuserfingerstable);
                     }
 
                     for (int i = 0; i < Right_Middle.Count(); i++)
                     {
-                        objusertable2 = new USER_FINGERS_TABLE();
-                        objusertable2.User_ID = objusertable.User_ID;
-                        objusertable2.User_Hand = "Right";
-                        objusertable2.Finger_Name = "Middle";
-                        objusertable2.Finger_No = (i + 1).ToString();
-                        objusertable2.Finger_Data = ImageByteConv.ImagetoByte(Right_Middle[i]);
-                        dbmodel.AddToUSER_FINGERS_TABLE(objusertable2);
+                        objuserfingerstable = new USER_FINGERS_TABLE();
+                        objuserfingerstable.User_ID = objusertable.User_ID;
+                        objuserfingerstable.User_Hand = "Right";
+                        objuserfingerstable.Finger_Name = "Middle";
+                        objuserfingerstable.Finger_No = (i + 1).ToString();
+                        objuserfingerstable.Finger_Data = ImageByteConv.ImagetoByte(Right_Middle[i]);
+                        dbmodel.AddToUSER_FINGERS_TABLE(objuserfingerstable);
                     }
 
                     for (int i = 0; i < Right_Ring.Count(); i++)
                     {
-                        objusertable2 = new USER_FINGERS_TABLE();
-                        objusertable2.User_ID = objusertable.User_ID;
-                        objusertable2.User_Hand = "Right";
-                        objusertable2.Finger_Name = "Ring";
-                        objusertable2.Finger_No = (i + 1).ToString();
-                        objusertable2.Finger_Data = ImageByteConv.ImagetoByte(Right_Ring[i]);
-                        dbmodel.AddToUSER_FINGERS_TABLE(objusertable2);
+                        objuserfingerstable = new USER_FINGERS_TABLE();
+                        objuserfingerstable.User_ID = objusertable.User_ID;
+                        objuserfingerstable.User_Hand = "Right";
+                        objuserfingerstable.Finger_Name = "Ring";
+                        objuserfingerstable.Finger_No = (i + 1).ToString();
+                        objuserfingerstable.Finger_Data = ImageByteConv.ImagetoByte(Right_Ring[i]);
+                        dbmodel.AddToUSER_FINGERS_TABLE(objuserfingerstable);
                     }
 
                     dbmodel.SaveChanges();
@@ -549,8 +548,8 @@ namespace FingerVein_Database_Collection
                 {
 
                     // Answering No leaves the database and the current session's images unchanged.
-                    DialogResult result1 = MessageBox.Show("User ID is already exist, Do you want to update user data?", "Message", MessageBoxButtons.YesNo);
-                    if (result1 == DialogResult.Yes)
+                    DialogResult result = MessageBox.Show("User ID is already exist, Do you want to update user data?", "Message", MessageBoxButtons.YesNo);
+                    if (result == DialogResult.Yes)
                     {
                         int updateUserID = userid;
                         //update userdata
@@ -730,9 +729,9 @@ namespace FingerVein_Database_Collection
         /// </summary>
         private void RefreshRb()
         {
-            RadioButton[] rbl_I = { rb_L_I1, rb_L_I2, rb_L_I3, rb_L_I4, rb_L_I5, rb_L_I6 };
-            RadioButton[] rbl_M = { rb_L_M1, rb_L_M2, rb_L_M3, rb_L_M4, rb_L_M5, rb_L_M6 };
-            RadioButton[] rbl_R = { rb_L_R1, rb_L_R2, rb_L_R3, rb_L_R4, rb_L_R5, rb_L_R6 };
+            RadioButton[] rbL_I = { rb_L_I1, rb_L_I2, rb_L_I3, rb_L_I4, rb_L_I5, rb_L_I6 };
+            RadioButton[] rbL_M = { rb_L_M1, rb_L_M2, rb_L_M3, rb_L_M4, rb_L_M5, rb_L_M6 };
+            RadioButton[] rbL_R = { rb_L_R1, rb_L_R2, rb_L_R3, rb_L_R4, rb_L_R5, rb_L_R6 };
             RadioButton[] rbR_I = { rb_R_I1, rb_R_I2, rb_R_I3, rb_R_I4, rb_R_I5, rb_R_I6 };
             RadioButton[] rbR_M = { rb_R_M1, rb_R_M2, rb_R_M3, rb_R_M4, rb_R_M5, rb_R_M6 };
             RadioButton[] rbR_R = { rb_R_R1, rb_R_R2, rb_R_R3, rb_R_R4, rb_R_R5, rb_R_R6 };
@@ -741,29 +740,29 @@ namespace FingerVein_Database_Collection
             {
                 if (MainForm.Left_Index[i] != null)
                 {
-                    rbl_I[i].ForeColor = Color.Green;
+                    rbL_I[i].ForeColor = Color.Green;
                 }
                 else
                 {
-                    rbl_I[i].ForeColor = Color.Red;
+                    rbL_I[i].ForeColor = Color.Red;
                 }
 
                 if (MainForm.Left_Middle[i] != null)
                 {
-                    rbl_M[i].ForeColor = Color.Green;
+                    rbL_M[i].ForeColor = Color.Green;
                 }
                 else
                 {
-                    rbl_M[i].ForeColor = Color.Red;
+                    rbL_M[i].ForeColor = Color.Red;
                 }
 
                 if (MainForm.Left_Ring[i] != null)
                 {
-                    rbl_R[i].ForeColor = Color.Green;
+                    rbL_R[i].ForeColor = Color.Green;
                 }
                 else
                 {
-                    rbl_R[i].ForeColor = Color.Red;
+                    rbL_R[i].ForeColor = Color.Red;
                 }
 
                 if (MainForm.Right_Index[i] != null)
@@ -819,38 +818,38 @@ namespace FingerVein_Database_Collection
                 string[] strSplit = r.Name.Split('_');
                 string LorR = strSplit[1];
                 string IorMorR = strSplit[2];
-                string temp2=IorMorR.Substring(0, 1);
+                string fingerLetter=IorMorR.Substring(0, 1);
 
                
-                string tempNumber = IorMorR.Substring(IorMorR.Length - 1);
+                string slotNumber = IorMorR.Substring(IorMorR.Length - 1);
 
-                if (LorR == "L" && temp2 == "I")
+                if (LorR == "L" && fingerLetter == "I")
                 {
                     // This stores a reference to whatever the preview shows, paused or not. Each
                     // live frame puts a new clone into the preview, so later frames do not
                     // overwrite a stored image. If the preview is empty, null is stored and the
                     // slot stays red.
-                    Left_Index[Convert.ToInt16(tempNumber) - 1] = (Bitmap)pbCapturedImage.Image;
+                    Left_Index[Convert.ToInt16(slotNumber) - 1] = (Bitmap)pbCapturedImage.Image;
                 }
-                else if (LorR == "L" && temp2 == "M")
+                else if (LorR == "L" && fingerLetter == "M")
                 {
-                    Left_Middle[Convert.ToInt16(tempNumber) - 1] = (Bitmap)pbCapturedImage.Image;
+                    Left_Middle[Convert.ToInt16(slotNumber) - 1] = (Bitmap)pbCapturedImage.Image;
                 }
-                else if (LorR == "L" && temp2 == "R")
+                else if (LorR == "L" && fingerLetter == "R")
                 {
-                    Left_Ring[Convert.ToInt16(tempNumber) - 1] = (Bitmap)pbCapturedImage.Image;
+                    Left_Ring[Convert.ToInt16(slotNumber) - 1] = (Bitmap)pbCapturedImage.Image;
                 }
-                else if (LorR == "R" && temp2 == "I")
+                else if (LorR == "R" && fingerLetter == "I")
                 {
-                    Right_Index[Convert.ToInt16(tempNumber) - 1] = (Bitmap)pbCapturedImage.Image;
+                    Right_Index[Convert.ToInt16(slotNumber) - 1] = (Bitmap)pbCapturedImage.Image;
                 }
-                else if (LorR == "R" && temp2 == "M")
+                else if (LorR == "R" && fingerLetter == "M")
                 {
-                    Right_Middle[Convert.ToInt16(tempNumber) - 1] = (Bitmap)pbCapturedImage.Image;
+                    Right_Middle[Convert.ToInt16(slotNumber) - 1] = (Bitmap)pbCapturedImage.Image;
                 }
-                else if (LorR == "R" && temp2 == "R")
+                else if (LorR == "R" && fingerLetter == "R")
                 {
-                    Right_Ring[Convert.ToInt16(tempNumber) - 1] = (Bitmap)pbCapturedImage.Image;
+                    Right_Ring[Convert.ToInt16(slotNumber) - 1] = (Bitmap)pbCapturedImage.Image;
                 }
             }
             RefreshRb();

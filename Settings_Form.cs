@@ -19,7 +19,7 @@ namespace FingerVein_Database_Collection
             nudBrightness.Value = MainForm.brightnessFilter.AdjustValue;
             nudContrast.Value = MainForm.contrastFilter.Factor;
             nudSaturation.Value = (decimal)MainForm.saturationFilter.AdjustValue;
-            nudSharpen.Value = (decimal)MainForm.gausiapSharpenfilter.Sigma;
+            nudSharpen.Value = (decimal)MainForm.gaussianSharpenFilter.Sigma;
             nudGamma.Value = (decimal)MainForm.gammaFilter.Gamma;
         }
 
@@ -40,7 +40,7 @@ namespace FingerVein_Database_Collection
 
         private void nudSharpen_ValueChanged(object sender, EventArgs e)
         {
-            MainForm.gausiapSharpenfilter.Sigma = (double)nudSharpen.Value;
+            MainForm.gaussianSharpenFilter.Sigma = (double)nudSharpen.Value;
         }
 
         private void nudGamma_ValueChanged(object sender, EventArgs e)

@@ -112,7 +112,7 @@ namespace FingerVeinDatabaseCollection.Tests
             {
                 form.videoSource_newFrame(null, new NewFrameEventArgs(Ui.Frame(Color.Teal)));
                 form.rb_R_R5.Checked = true;
-                var formats = new[] { Tuple.Create("btnSave_Click", ".png", new byte[] { 0x89, 0x50, 0x4E, 0x47 }), Tuple.Create("btnsaveJPG_Click", ".jpeg", new byte[] { 0xFF, 0xD8 }), Tuple.Create("btnSaveasBMP_Click", ".bmp", new byte[] { 0x42, 0x4D }) };
+                var formats = new[] { Tuple.Create("btnSaveasPNG_Click", ".png", new byte[] { 0x89, 0x50, 0x4E, 0x47 }), Tuple.Create("btnSaveasJPG_Click", ".jpeg", new byte[] { 0xFF, 0xD8 }), Tuple.Create("btnSaveasBMP_Click", ".bmp", new byte[] { 0x42, 0x4D }) };
                 foreach (var format in formats)
                 {
                     string file = Path.Combine(folder, "9008_R_R5" + format.Item2);
@@ -133,7 +133,7 @@ namespace FingerVeinDatabaseCollection.Tests
         {
             using (MainForm form = Ui.Start("9008"))
             {
-                foreach (string handler in new[] { "btnSave_Click", "btnsaveJPG_Click", "btnSaveasBMP_Click" })
+                foreach (string handler in new[] { "btnSaveasPNG_Click", "btnSaveasJPG_Click", "btnSaveasBMP_Click" })
                 {
                     form.rb_L_I1.Checked = false;
                     Ui.Answer(() => Ui.Handler(form, handler), Ui.MessageBox("Please select a finger to enroll"));
@@ -148,7 +148,7 @@ namespace FingerVeinDatabaseCollection.Tests
         {
             using (MainForm form = StartAndChooseCamera())
             {
-                Ui.Answer(() => Ui.Handler(form, "btnSetting_Click"), dialog =>
+                Ui.Answer(() => Ui.Handler(form, "btnDeviceSettings_Click"), dialog =>
                 {
                     Assert.Contains(folder, Ui.All(dialog).OfType<Label>().Single().Text);
                     Ui.Click(dialog, "OK");

@@ -67,7 +67,7 @@ namespace FingerVeinDatabaseCollection.Tests
                 int before = ((Bitmap)preview.Image).GetPixel(160, 120).R;
                 try
                 {
-                    Ui.Answer(() => Ui.Handler(form, "button1_Click"), Ui.Dialog<Settings_Form>("Close", s =>
+                    Ui.Answer(() => Ui.Handler(form, "btnSettings_Click"), Ui.Dialog<Settings_Form>("Close", s =>
                     {
                         Assert.Equal(new decimal[] { 0, 0, 0, 1 }, new[] { s.nudBrightness.Value, s.nudContrast.Value, s.nudSaturation.Value, s.nudGamma.Value });
                         s.nudBrightness.Value = 60;
