@@ -10,11 +10,9 @@ namespace FingerVein_Database_Collection
         public static byte[] ImagetoByte(System.Drawing.Bitmap img)
         {
             MemoryStream ms = new MemoryStream();
-            byte[] bmpBytes;                                                //Save Image as Byte
             img.Save(ms, System.Drawing.Imaging.ImageFormat.Bmp);           // set any format
             // ToArray returns exactly the ms.Length bytes of the encoded bitmap.
-            bmpBytes = ms.ToArray();
-            return bmpBytes;
+            return ms.ToArray();
         }
 
         public static Bitmap ByteArrayToImage(byte[] byteArrayIn)
@@ -22,8 +20,7 @@ namespace FingerVein_Database_Collection
             MemoryStream ms = new MemoryStream(byteArrayIn);
             // The stream is left open because GDI+ may read from it for as long as the returned
             // Bitmap lives.
-            Bitmap returnImage = (Bitmap)Image.FromStream(ms);
-            return returnImage;
+            return (Bitmap)Image.FromStream(ms);
         }
     }
 }

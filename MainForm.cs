@@ -195,11 +195,10 @@ namespace FingerVein_Database_Collection
         public void videoSource_newFrame(object sender, NewFrameEventArgs eventArgs)
         {
 
-            Bitmap frame = null;
             // The frame is cloned because the video source owns eventArgs.Frame and reuses it
             // after the handler returns. The handler runs on the capture thread, not the UI
             // thread.
-            frame = (Bitmap)eventArgs.Frame.Clone();
+            Bitmap frame = (Bitmap)eventArgs.Frame.Clone();
             // Each filter returns a new bitmap, so the one it was given is disposed.
             foreach (Func<Bitmap, Bitmap> filter in new Func<Bitmap, Bitmap>[] { brightnessFilter.Apply, contrastFilter.Apply, saturationFilter.Apply, gaussianSharpenFilter.Apply, gammaFilter.Apply })
             {
@@ -325,16 +324,13 @@ namespace FingerVein_Database_Collection
                     // DrawToBitmap renders the control at its own size of 320 by 240 with the
                     // image stretched. The saved file therefore has the view's size, not the
                     // camera's resolution.
-                    int width = Convert.ToInt32(pbCapturedImage.Width);
-                    int height = Convert.ToInt32(pbCapturedImage.Height);
+                    int width = pbCapturedImage.Width;
+                    int height = pbCapturedImage.Height;
                     Bitmap bmp = new Bitmap(width, height);
                     pbCapturedImage.DrawToBitmap(bmp, new Rectangle(0, 0, width, height));
 
-                    String Extension = System.IO.Path.GetExtension(saveFileDialog.FileName).ToLower();
                     // The format is always PNG, whatever extension is typed in the dialog.
-                    ImageFormat frmt = ImageFormat.Png;
-
-                     bmp.Save(saveFileDialog.FileName, frmt);
+                    bmp.Save(saveFileDialog.FileName, ImageFormat.Png);
                     bmp.Dispose();
                 }
             }
@@ -379,15 +375,12 @@ namespace FingerVein_Database_Collection
 
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    int width = Convert.ToInt32(pbCapturedImage.Width);
-                    int height = Convert.ToInt32(pbCapturedImage.Height);
+                    int width = pbCapturedImage.Width;
+                    int height = pbCapturedImage.Height;
                     Bitmap bmp = new Bitmap(width, height);
                     pbCapturedImage.DrawToBitmap(bmp, new Rectangle(0, 0, width, height));
 
-                    String Extension = System.IO.Path.GetExtension(saveFileDialog.FileName).ToLower();
-                    ImageFormat frmt = ImageFormat.Jpeg;
-
-                    bmp.Save(saveFileDialog.FileName, frmt);
+                    bmp.Save(saveFileDialog.FileName, ImageFormat.Jpeg);
                     bmp.Dispose();
 
                 }
@@ -447,7 +440,7 @@ namespace FingerVein_Database_Collection
 
                     //Insert into database fingers
 
-                    USER_FINGERS_TABLE objuserfingerstable = new USER_FINGERS_TABLE();
+                    USER_FINGERS_TABLE objuserfingerstable;
 
                     for (int i = 0; i < Left_Index.Count(); i++)
                     {
@@ -551,12 +544,11 @@ namespace FingerVein_Database_Collection
                     DialogResult result = MessageBox.Show("User ID is already exist, Do you want to update user data?", "Message", MessageBoxButtons.YesNo);
                     if (result == DialogResult.Yes)
                     {
-                        int updateUserID = userid;
                         //update userdata
                         {
                             //Update data into usertable
 
-                            userexist.First().User_ID = Convert.ToInt32( MainForm.UserID) ;
+                            userexist.First().User_ID = userid;
                             userexist.First().User_Name = MainForm.UserName;
                             userexist.First().User_Gender = MainForm.UserGender;
                             userexist.First().User_Email = MainForm.UserEmail;
@@ -572,12 +564,11 @@ namespace FingerVein_Database_Collection
                                 // Each finger row is found by user, hand, finger and number. All
                                 // edits are written together by the SaveChanges at the end of this
                                 // block.
-                                var fingerinfo  = dbmodel.USER_FINGERS_TABLE.Where(x => x.User_ID == updateUserID);
                                 //Update data to finger tables
                                 for (int i = 0; i < Left_Index.Count(); i++)
                                 {
-                                    var fingerData = dbmodel.USER_FINGERS_TABLE.Where(x => x.User_ID == updateUserID && x.User_Hand=="Left" && x.Finger_Name=="Index" && x.Finger_No==(i+1).ToString());
-                                    fingerData.FirstOrDefault().User_ID = Convert.ToInt32(MainForm.UserID);
+                                    var fingerData = dbmodel.USER_FINGERS_TABLE.Where(x => x.User_ID == userid && x.User_Hand=="Left" && x.Finger_Name=="Index" && x.Finger_No==(i+1).ToString());
+                                    fingerData.FirstOrDefault().User_ID = userid;
                                     fingerData.FirstOrDefault().User_Hand = "Left";
                                     fingerData.FirstOrDefault().Finger_Name = "Index";
                                     fingerData.FirstOrDefault().Finger_No = (i + 1).ToString();
@@ -586,8 +577,8 @@ namespace FingerVein_Database_Collection
 
                                 for (int i = 0; i < Left_Middle.Count(); i++)
                                 {
-                                    var fingerData = dbmodel.USER_FINGERS_TABLE.Where(x => x.User_ID == updateUserID && x.User_Hand == "Left" && x.Finger_Name == "Middle" && x.Finger_No == (i + 1).ToString());
-                                    fingerData.FirstOrDefault().User_ID =Convert.ToInt32( MainForm.UserID);
+                                    var fingerData = dbmodel.USER_FINGERS_TABLE.Where(x => x.User_ID == userid && x.User_Hand == "Left" && x.Finger_Name == "Middle" && x.Finger_No == (i + 1).ToString());
+                                    fingerData.FirstOrDefault().User_ID = userid;
                                     fingerData.FirstOrDefault().User_Hand = "Left";
                                     fingerData.FirstOrDefault().Finger_Name = "Middle";
                                     fingerData.FirstOrDefault().Finger_No = (i + 1).ToString();
@@ -596,8 +587,8 @@ namespace FingerVein_Database_Collection
 
                                 for (int i = 0; i < Left_Ring.Count(); i++)
                                 {
-                                    var fingerData = dbmodel.USER_FINGERS_TABLE.Where(x => x.User_ID == updateUserID && x.User_Hand == "Left" && x.Finger_Name == "Ring" && x.Finger_No == (i + 1).ToString());
-                                    fingerData.FirstOrDefault().User_ID = Convert.ToInt32(MainForm.UserID);
+                                    var fingerData = dbmodel.USER_FINGERS_TABLE.Where(x => x.User_ID == userid && x.User_Hand == "Left" && x.Finger_Name == "Ring" && x.Finger_No == (i + 1).ToString());
+                                    fingerData.FirstOrDefault().User_ID = userid;
                                     fingerData.FirstOrDefault().User_Hand = "Left";
                                     fingerData.FirstOrDefault().Finger_Name = "Ring";
                                     fingerData.FirstOrDefault().Finger_No = (i + 1).ToString();
@@ -606,8 +597,8 @@ namespace FingerVein_Database_Collection
 
                                 for (int i = 0; i < Right_Index.Count(); i++)
                                 {
-                                    var fingerData = dbmodel.USER_FINGERS_TABLE.Where(x => x.User_ID == updateUserID && x.User_Hand == "Right" && x.Finger_Name == "Index" && x.Finger_No == (i + 1).ToString());
-                                    fingerData.FirstOrDefault().User_ID = Convert.ToInt32(MainForm.UserID);
+                                    var fingerData = dbmodel.USER_FINGERS_TABLE.Where(x => x.User_ID == userid && x.User_Hand == "Right" && x.Finger_Name == "Index" && x.Finger_No == (i + 1).ToString());
+                                    fingerData.FirstOrDefault().User_ID = userid;
                                     fingerData.FirstOrDefault().User_Hand = "Right";
                                     fingerData.FirstOrDefault().Finger_Name = "Index";
                                     fingerData.FirstOrDefault().Finger_No = (i + 1).ToString();
@@ -616,8 +607,8 @@ namespace FingerVein_Database_Collection
 
                                 for (int i = 0; i < Right_Middle.Count(); i++)
                                 {
-                                    var fingerData = dbmodel.USER_FINGERS_TABLE.Where(x => x.User_ID == updateUserID && x.User_Hand == "Right" && x.Finger_Name == "Middle" && x.Finger_No == (i + 1).ToString());
-                                    fingerData.FirstOrDefault().User_ID = Convert.ToInt32(MainForm.UserID);
+                                    var fingerData = dbmodel.USER_FINGERS_TABLE.Where(x => x.User_ID == userid && x.User_Hand == "Right" && x.Finger_Name == "Middle" && x.Finger_No == (i + 1).ToString());
+                                    fingerData.FirstOrDefault().User_ID = userid;
                                     fingerData.FirstOrDefault().User_Hand = "Right";
                                     fingerData.FirstOrDefault().Finger_Name = "Middle";
                                     fingerData.FirstOrDefault().Finger_No = (i + 1).ToString();
@@ -626,8 +617,8 @@ namespace FingerVein_Database_Collection
 
                                 for (int i = 0; i < Right_Ring.Count(); i++)
                                 {
-                                    var fingerData = dbmodel.USER_FINGERS_TABLE.Where(x => x.User_ID == updateUserID && x.User_Hand == "Right" && x.Finger_Name == "Ring" && x.Finger_No == (i + 1).ToString());
-                                    fingerData.FirstOrDefault().User_ID = Convert.ToInt32(MainForm.UserID);
+                                    var fingerData = dbmodel.USER_FINGERS_TABLE.Where(x => x.User_ID == userid && x.User_Hand == "Right" && x.Finger_Name == "Ring" && x.Finger_No == (i + 1).ToString());
+                                    fingerData.FirstOrDefault().User_ID = userid;
                                     fingerData.FirstOrDefault().User_Hand = "Right";
                                     fingerData.FirstOrDefault().Finger_Name = "Ring";
                                     fingerData.FirstOrDefault().Finger_No = (i + 1).ToString();
@@ -879,15 +870,12 @@ namespace FingerVein_Database_Collection
 
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    int width = Convert.ToInt32(pbCapturedImage.Width);
-                    int height = Convert.ToInt32(pbCapturedImage.Height);
+                    int width = pbCapturedImage.Width;
+                    int height = pbCapturedImage.Height;
                     Bitmap bmp = new Bitmap(width, height);
                     pbCapturedImage.DrawToBitmap(bmp, new Rectangle(0, 0, width, height));
 
-                    String Extension = System.IO.Path.GetExtension(saveFileDialog.FileName).ToLower();
-                    ImageFormat frmt = ImageFormat.Bmp;
-
-                    bmp.Save(saveFileDialog.FileName, frmt);
+                    bmp.Save(saveFileDialog.FileName, ImageFormat.Bmp);
                     bmp.Dispose();
                 }
             }
