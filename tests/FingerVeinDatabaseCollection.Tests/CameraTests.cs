@@ -37,7 +37,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J4_ChoosingTheCameraFillsTheResolutionBoxWithItsFrameSizes()
+        public void ChoosingTheCameraFillsTheResolutionBoxWithItsFrameSizes()
         {
             using (MainForm form = StartAndChooseCamera())
             {
@@ -49,7 +49,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J5_J6_ConnectShowsLiveFramesPauseFreezesClearResumesDisconnectAndCloseStop()
+        public void ConnectShowsLiveFramesPauseFreezesClearResumesDisconnectAndCloseStop()
         {
             MainForm form = StartAndChooseCamera();
             PictureBox preview = Ui.Get<PictureBox>(form, "pbCapturedImage");
@@ -81,7 +81,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J7_CaptureFillsTheCheckedSlotAndTurnsItsButtonGreen()
+        public void CaptureFillsTheCheckedSlotAndTurnsItsButtonGreen()
         {
             using (MainForm form = Ui.Start("9007"))
             {
@@ -106,7 +106,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J8_SaveAsPngJpgBmpWritesThatFormatUnderTheSuggestedName()
+        public void SaveAsPngJpgBmpWritesThatFormatUnderTheSuggestedName()
         {
             using (MainForm form = Ui.Start("9008"))
             {
@@ -129,7 +129,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J8_SaveWithoutACheckedFingerOrAnImageSaysSo()
+        public void SaveWithoutACheckedFingerOrAnImageSaysSo()
         {
             using (MainForm form = Ui.Start("9008"))
             {
@@ -144,7 +144,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J9_DeviceSettingsShowsTheCameraPropertyPage()
+        public void DeviceSettingsShowsTheCameraPropertyPage()
         {
             using (MainForm form = StartAndChooseCamera())
             {

@@ -50,7 +50,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J12_SaveAndFinishStoresTheUserAnd36ImagesThenAsksForTheNextPerson()
+        public void SaveAndFinishStoresTheUserAnd36ImagesThenAsksForTheNextPerson()
         {
             Clear(9012);
             using (MainForm form = Ui.Start("9012", "Ada"))
@@ -71,7 +71,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J12_SaveAndFinishWithASlotMissingStoresNothing()
+        public void SaveAndFinishWithASlotMissingStoresNothing()
         {
             Clear(9112);
             using (MainForm form = Ui.Start("9112"))
@@ -85,7 +85,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J13_SaveAndFinishForAStoredIdUpdatesOnYesAndLeavesItOnNo()
+        public void SaveAndFinishForAStoredIdUpdatesOnYesAndLeavesItOnNo()
         {
             Clear(9013);
             using (MainForm form = Ui.Start("9013", "Ada"))
@@ -108,7 +108,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J15_FingerCatalogRowsAndFingerRowsReachEachOther()
+        public void FingerCatalogRowsAndFingerRowsReachEachOther()
         {
             Clear(9015);
             using (FingerVeinDBModelContainer db = new FingerVeinDBModelContainer())

@@ -11,7 +11,7 @@ namespace FingerVeinDatabaseCollection.Tests
     public class StartTests
     {
         [Fact]
-        public void J1_StartWithoutACameraSaysSoAndAsksForDetailsFirst()
+        public void StartWithoutACameraSaysSoAndAsksForDetailsFirst()
         {
             MainForm.UserID = null;
             using (MainForm form = Ui.Start("1"))
@@ -23,7 +23,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J2_DoneKeepsTheDetailsAndCancelKeepsNone()
+        public void DoneKeepsTheDetailsAndCancelKeepsNone()
         {
             using (Ui.Start("42", "Ada"))
             {
@@ -42,7 +42,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J3_ViewUserInfoShowsTheKeptDetailsWithOkAndNoCancel()
+        public void ViewUserInfoShowsTheKeptDetailsWithOkAndNoCancel()
         {
             using (MainForm form = Ui.Start("7", "Grace"))
             {
@@ -58,7 +58,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J10_SettingsChangeTheFiltersEveryNewFrameGoesThrough()
+        public void SettingsChangeTheFiltersEveryNewFrameGoesThrough()
         {
             using (MainForm form = Ui.Start("10"))
             {
@@ -84,7 +84,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J11_RemovingACapturedImageLeavesItsSlotEmptyAndItsButtonRed()
+        public void RemovingACapturedImageLeavesItsSlotEmptyAndItsButtonRed()
         {
             using (MainForm form = Ui.Start("11"))
             {
@@ -108,7 +108,7 @@ namespace FingerVeinDatabaseCollection.Tests
         }
 
         [Fact]
-        public void J14_EnrollNewUserClearsDetailsPreviewAndSlotsThenAsksForDetails()
+        public void EnrollNewUserClearsDetailsPreviewAndSlotsThenAsksForDetails()
         {
             using (MainForm form = Ui.Start("14"))
             {
